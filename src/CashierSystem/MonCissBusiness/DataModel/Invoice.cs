@@ -1,0 +1,9 @@
+using System;
+
+namespace MonCissBusiness.DataModel
+{
+    public class Invoice
+    {
+        public Guid Id { get; set; }
+    }
+}
