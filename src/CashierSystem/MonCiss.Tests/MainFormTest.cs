@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.EntityFrameworkCore;
 using MonCissBusiness.DataModel;
@@ -52,6 +53,23 @@ namespace MonCiss.Tests
                 }
             };
             timer.Start();
+        }
+
+        // Raises CellContentClick as a click on the cell's button does.
+        protected void ClickCell(DataGridView grid, int columnIndex, int rowIndex)
+        {
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(columnIndex, rowIndex) });
+            Application.DoEvents();
+        }
+
+        protected void AnswerFileDialog(string path)
+        {
+            AnswerDialog(dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                dialog.AcceptButton.PerformClick();
+            });
         }
 
         protected Customer AddCustomer(string name, int category)

@@ -485,6 +485,7 @@ namespace MonCiss
             this.BtnOrderApplyFilter.TabIndex = 9;
             this.BtnOrderApplyFilter.Text = "Apply Filter";
             this.BtnOrderApplyFilter.UseVisualStyleBackColor = true;
+            this.BtnOrderApplyFilter.Click += new System.EventHandler(this.BtnOrderApplyFilter_Click);
             // 
             // DtOrderTo
             // 

@@ -130,6 +130,7 @@ namespace MonCiss
             LblPaymentAccNo.Text = "A/C. 123-4567890";
             LblTax.Visible = true;
             TxtTax.Visible = true;
+            tax = 0.1;
         }
 
         private void _SetupVelbemexFresh()
@@ -139,6 +140,7 @@ namespace MonCiss
             LblPaymentAccNo.Text = "A/C. 123-4567891";
             LblTax.Visible = false;
             TxtTax.Visible = false;
+            tax = 0;
         }
 
         private void Main_Load(object sender, EventArgs e)
@@ -297,6 +299,14 @@ namespace MonCiss
         {
             memoryImage = new Bitmap(pnl.Width, pnl.Height);
             pnl.DrawToBitmap(memoryImage, new Rectangle(0, 0, pnl.Width, pnl.Height));
+            // Mono's DrawToBitmap paints the panel without its child controls.
+            foreach (Control control in pnl.Controls)
+            {
+                if (control.Visible)
+                {
+                    control.DrawToBitmap(memoryImage, control.Bounds);
+                }
+            }
         }
 
         private void invoicePrePrint()
@@ -522,12 +532,12 @@ namespace MonCiss
             }
         }
 
-        private void _PopulateDataGridViewOrder()
+        private void _PopulateDataGridViewOrder(DateTime? from = null, DateTime? to = null)
         {
             int rowCount = 0;
             DataGridViewOrder.Rows.Clear();
             DataGridViewOrder.Refresh();
-            foreach (MonCissBusiness.DataModel.Order order in gallaNorEntities.Orders.OrderBy(x => x.Date).ToList())
+            foreach (MonCissBusiness.DataModel.Order order in gallaNorEntities.Orders.Where(x => from == null || (x.Date >= from && x.Date < to)).OrderBy(x => x.Date).ToList())
             {
                 DataGridViewOrder.Rows.Add();
                 DataGridViewRow dr = DataGridViewOrder.Rows[rowCount];
@@ -538,6 +548,11 @@ namespace MonCiss
                 dr.Cells[5].Value = order.InvoiceId;
                 rowCount++;
             }
+        }
+
+        private void BtnOrderApplyFilter_Click(object sender, EventArgs e)
+        {
+            _PopulateDataGridViewOrder(DtOrderFrom.Value.Date, DtOrderTo.Value.Date.AddDays(1));
         }
 
         private void BtnImportOrder_Click(object sender, EventArgs e)
