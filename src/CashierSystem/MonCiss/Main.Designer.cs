@@ -451,7 +451,6 @@ namespace MonCiss
             // PnlOrderHistory
             // 
             this.PnlOrderHistory.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.PnlOrderHistory.Controls.Add(this.BtnSaveCustomerPrices);
             this.PnlOrderHistory.Controls.Add(this.BtnOrderApplyFilter);
             this.PnlOrderHistory.Controls.Add(this.DtOrderTo);
             this.PnlOrderHistory.Controls.Add(this.LblFilterTo);
@@ -1165,6 +1164,7 @@ namespace MonCiss
             // PnlChangeDefaultPrices
             // 
             this.PnlChangeDefaultPrices.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.PnlChangeDefaultPrices.Controls.Add(this.BtnSaveCustomerPrices);
             this.PnlChangeDefaultPrices.Controls.Add(this.PnlNewOrder);
             this.PnlChangeDefaultPrices.Controls.Add(this.LblChangePrice);
             this.PnlChangeDefaultPrices.Controls.Add(this.DataGridViewCustomerPrice);
@@ -1234,6 +1234,7 @@ namespace MonCiss
             this.Product.Name = "Product";
             this.Product.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.Product.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.Product.ValueMember = "Name";
             // 
             // ProductPrice
             // 

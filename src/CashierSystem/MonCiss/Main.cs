@@ -456,6 +456,7 @@ namespace MonCiss
             List<CustomerProductPrice> DataSource = gallaNorEntities.CustomerProductPrices.ToList().Where(x => x.CustomerId == _SelectedCustomerId).ToList();
             foreach (CustomerProductPrice customerProductPrice in DataSource)
             {
+                DataGridViewCustomerPrice.Rows.Add();
                 DataGridViewRow row = DataGridViewCustomerPrice.Rows[count];
                 row.Cells[0].Value = customerProductPrice.Id;
                 row.Cells[1].Value = customerProductPrice.Product.Name;
@@ -471,18 +472,20 @@ namespace MonCiss
 
         private void BtnSaveCustomerPrices_Click(object sender, EventArgs e)
         {
-            foreach (DataGridViewRow row in DataGridViewCustomerPrice.Rows)
+            foreach (DataGridViewRow row in DataGridViewCustomerPrice.Rows.Cast<DataGridViewRow>().Where(x => !x.IsNewRow))
             {
                 CustomerProductPrice customerProductPrice = new CustomerProductPrice();
-                string oldCustomerPriceId = row.Cells[0].Value.ToString();
-                Guid customerPriceId = (Guid)row.Cells[0].Value;
+                string oldCustomerPriceId = Convert.ToString(row.Cells[0].Value);
+                Guid customerPriceId = Guid.Empty;
+                Guid.TryParse(oldCustomerPriceId, out customerPriceId);
                 string productName = row.Cells[1].Value.ToString();
-                int productPrice = (int)row.Cells[2].Value;
+                int productPrice = Convert.ToInt32(row.Cells[2].Value);
 
                 if (string.IsNullOrEmpty(oldCustomerPriceId))
                 {
                     customerProductPrice.Id = Guid.NewGuid();
                     customerProductPrice.CustomerId = _SelectedCustomerId;
+                    customerProductPrice.ProductId = gallaNorEntities.Products.Where(x => x.Name == productName).FirstOrDefault().Id;
                     customerProductPrice.Price = productPrice;
                     gallaNorEntities.CustomerProductPrices.Add(customerProductPrice);
                     gallaNorEntities.SaveChanges();
@@ -516,6 +519,25 @@ namespace MonCiss
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 Console.WriteLine(openFileDialog1.FileName);
+                foreach (string line in File.ReadAllLines(openFileDialog1.FileName).Skip(1))
+                {
+                    string[] fields = line.Split(',');
+                    Customer customer = new Customer();
+                    customer.Id = Guid.NewGuid();
+                    customer.Name = fields[0];
+                    customer.Address = fields[1];
+                    customer.Phone = fields[2];
+                    customer.CpName = fields[3];
+                    customer.CpPhone = fields[4];
+                    customer.Category = int.Parse(fields[5]);
+                    customer.IsActive = bool.Parse(fields[6]);
+                    customer.IsDeleted = false;
+                    gallaNorEntities.Customers.Add(customer);
+                }
+                gallaNorEntities.SaveChanges();
+                this.customerTableAdapter.Fill(this.gallaNorDataSet.Customer);
+                DataGridViewCustomer.DataSource = null;
+                DataGridViewCustomer.DataSource = customerBindingSource1;
             }
         }
 
