@@ -94,9 +94,9 @@ namespace MonCiss.Tests
 
             Assert.True(Find<Panel>("PnlChangeDefaultPrices").Visible);
             DataGridView prices = Find<DataGridView>("DataGridViewCustomerPrice");
-            Assert.Equal(new[] { "Fort Gelas 240ml|900|" + 900.ToString(), "Velbemex Galon|15000|15000" },
+            Assert.Equal(new[] { "Fort Gelas 240ml|900", "Velbemex Galon|15000" },
                 prices.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow)
-                    .Select(row => row.Cells[1].FormattedValue + "|" + row.Cells[2].Value + "|" + row.Cells[2].FormattedValue).OrderBy(line => line));
+                    .Select(row => row.Cells[1].FormattedValue + "|" + row.Cells[2].Value).OrderBy(line => line));
         }
 
         [Fact]

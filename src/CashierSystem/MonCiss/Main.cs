@@ -536,6 +536,7 @@ namespace MonCiss
                 }
                 gallaNorEntities.SaveChanges();
                 this.customerTableAdapter.Fill(this.gallaNorDataSet.Customer);
+                // Mono's grid misses the refill until it is bound again.
                 DataGridViewCustomer.DataSource = null;
                 DataGridViewCustomer.DataSource = customerBindingSource1;
             }
