@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MonCiss.Utils;
 using MonCissBusiness.DataModel;
@@ -54,12 +55,18 @@ namespace MonCiss.Tests
             AddCustomer("PT Maju Jaya", 1);
             OpenCustomerManagement();
 
-            DataGridViewRow row = CustomerGrid.Rows[1];
-            object[] values = { "Toko Baru", "Jl. Baru 3", "0214", "Andi", "0815", 1, true };
+            CustomerGrid.CurrentCell = CustomerGrid.Rows[1].Cells[1];
+            string[] values = { "Toko Baru", "Jl. Baru 3", "0214", "Andi", "0815" };
             for (int i = 0; i < values.Length; i++)
             {
-                row.Cells[i + 1].Value = values[i];
+                CustomerGrid.Rows[1].Cells[i + 1].Value = values[i];
             }
+            CustomerGrid.CurrentCell = CustomerGrid.Rows[1].Cells[6];
+            CustomerGrid.BeginEdit(true);
+            ComboBox category = (ComboBox)CustomerGrid.EditingControl;
+            category.SelectedIndex = category.FindStringExact("Industry");
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(category, new object[] { EventArgs.Empty });
+            ClickCell(CustomerGrid, 7, 1);
             ClickCell(CustomerGrid, 10, 1);
 
             Customer stored = Stored("Toko Baru");
@@ -79,6 +86,23 @@ namespace MonCiss.Tests
 
             Customer updated = Stored("PT Maju Jaya");
             Assert.Equal("Jl. Industri 9|0|False", updated.Address + "|" + updated.Category + "|" + updated.IsDeleted);
+        }
+
+        [Fact]
+        public void DeleteAndSaveMarksTheCustomerDeleted()
+        {
+            AddCustomer("PT Maju Jaya", 1);
+            AddCustomer("Toko Tutup", 0);
+            OpenCustomerManagement();
+            int rowIndex = Array.IndexOf(CustomerNames(), "Toko Tutup");
+
+            ClickCell(CustomerGrid, 8, rowIndex);
+            ClickCell(CustomerGrid, 10, rowIndex);
+
+            Assert.True(Stored("Toko Tutup").IsDeleted);
+            Form.Close();
+            OpenCustomerManagement();
+            Assert.Equal(new[] { "PT Maju Jaya" }, CustomerNames());
         }
 
         [Fact]

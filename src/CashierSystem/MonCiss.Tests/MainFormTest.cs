@@ -55,9 +55,10 @@ namespace MonCiss.Tests
             timer.Start();
         }
 
-        // Raises CellContentClick as a click on the cell's button does.
+        // A click on a cell: the cell becomes the current one, then its content is clicked.
         protected void ClickCell(DataGridView grid, int columnIndex, int rowIndex)
         {
+            grid.CurrentCell = grid.Rows[rowIndex].Cells[columnIndex];
             typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(columnIndex, rowIndex) });
             Application.DoEvents();

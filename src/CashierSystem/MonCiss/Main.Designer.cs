@@ -706,6 +706,8 @@ namespace MonCiss
             this.DataGridViewCustomer.Size = new System.Drawing.Size(1139, 271);
             this.DataGridViewCustomer.TabIndex = 2;
             this.DataGridViewCustomer.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridViewCustomer_CellContentClick);
+            this.DataGridViewCustomer.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.DataGridViewCustomer_EditingControlShowing);
+            this.DataGridViewCustomer.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.DataGridViewCustomer_DataError);
             // 
             // Id
             // 
@@ -806,7 +808,6 @@ namespace MonCiss
             // 
             this.customerBindingSource1.DataMember = "Customer";
             this.customerBindingSource1.DataSource = this.gallaNorDataSet;
-            this.customerBindingSource1.Filter = "IsDeleted = false";
             // 
             // LblTitleCustomer
             // 

@@ -147,7 +147,7 @@ namespace MonCiss
         {
             this.customerProductPriceTableAdapter.Fill(this.gallaNorDataSet.CustomerProductPrice);
             this.categoryTableAdapter.Fill(this.gallaNorDataSet.Category);
-            this.customerTableAdapter.Fill(this.gallaNorDataSet.Customer);
+            this.customerTableAdapter.IsDeletedFalse(this.gallaNorDataSet.Customer);
             this.productDataTable = this.gallaNorDataSet.Product;
             this.productTableAdapter.Fill(productDataTable);
         }
@@ -449,6 +449,30 @@ namespace MonCiss
 
         }
 
+        private void DataGridViewCustomer_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            ComboBox comboBox = e.Control as ComboBox;
+            if (comboBox != null)
+            {
+                comboBox.SelectionChangeCommitted -= DdlCategory_SelectionChangeCommitted;
+                comboBox.SelectionChangeCommitted += DdlCategory_SelectionChangeCommitted;
+            }
+        }
+
+        private void DdlCategory_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            // Mono's combo box cell commits the category's name in place of its Id: store the Id itself.
+            DataGridViewCustomer.CurrentCell.Value = ((ComboBox)sender).SelectedValue;
+            DataGridViewCustomer.EndEdit();
+        }
+
+        private void DataGridViewCustomer_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            // Mono fails to commit the category's name: keep the row and leave the cell.
+            customerBindingSource1.EndEdit();
+            DataGridViewCustomer.CancelEdit();
+        }
+
         private void _PopulateCustomerPriceManagementData()
         {
             DataGridViewCustomerPrice.Rows.Clear();
@@ -535,7 +559,7 @@ namespace MonCiss
                     gallaNorEntities.Customers.Add(customer);
                 }
                 gallaNorEntities.SaveChanges();
-                this.customerTableAdapter.Fill(this.gallaNorDataSet.Customer);
+                this.customerTableAdapter.IsDeletedFalse(this.gallaNorDataSet.Customer);
                 // Mono's grid misses the refill until it is bound again.
                 DataGridViewCustomer.DataSource = null;
                 DataGridViewCustomer.DataSource = customerBindingSource1;
