@@ -794,6 +794,7 @@ namespace MonCiss
             this.DefaultPrices.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.DefaultPrices.Text = "Change";
             this.DefaultPrices.ToolTipText = "Change";
+            this.DefaultPrices.UseColumnTextForButtonValue = true;
             this.DefaultPrices.Width = 50;
             // 
             // Save
@@ -802,6 +803,7 @@ namespace MonCiss
             this.Save.Name = "Save";
             this.Save.Text = "Save";
             this.Save.ToolTipText = "Save";
+            this.Save.UseColumnTextForButtonValue = true;
             this.Save.Width = 50;
             // 
             // customerBindingSource1

@@ -173,7 +173,7 @@ namespace MonCiss
         private void dataGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             long GrandTotal = 0;
-            double tax = 0;
+            double totalTax = 0;
             long fGrandTotal = 0;
 
             foreach (DataGridViewRow row in dataGridView1.Rows)
@@ -232,14 +232,14 @@ namespace MonCiss
                         row.Cells[7].Value = string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0:C2}", rowTotal);
 
                         GrandTotal += rowTotal;
-                        tax = Math.Round(GrandTotal * tax);
-                        fGrandTotal = GrandTotal + (long)tax;
+                        totalTax = Math.Round(GrandTotal * tax);
+                        fGrandTotal = GrandTotal + (long)totalTax;
                     }
                 }
             }
 
             TxtSubtotal.Text = string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0:C2}", GrandTotal);
-            TxtTax.Text = string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0:C2}", tax);
+            TxtTax.Text = string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0:C2}", totalTax);
             TxtTotal.Text = string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0:C2}", fGrandTotal);
 
 
@@ -297,6 +297,10 @@ namespace MonCiss
         }
         public void GetPrintArea(Panel pnl)
         {
+            if (memoryImage != null)
+            {
+                memoryImage.Dispose();
+            }
             memoryImage = new Bitmap(pnl.Width, pnl.Height);
             pnl.DrawToBitmap(memoryImage, new Rectangle(0, 0, pnl.Width, pnl.Height));
             // Mono's DrawToBitmap paints the panel without its child controls.
@@ -369,8 +373,8 @@ namespace MonCiss
             {
 
                 e.Graphics.DrawImage(memoryImage, 0, 0);
-                base.OnPaint(e);
             }
+            base.OnPaint(e);
         }
 
         public void Print(Panel pnl)
@@ -380,7 +384,7 @@ namespace MonCiss
             printDialog.Document = printInvoice;
             if (printDialog.ShowDialog() == DialogResult.OK)
             {
-                printInvoice.PrinterSettings.DefaultPageSettings.Margins.Left = 1;
+                printInvoice.DefaultPageSettings.Margins.Left = 1;
                 printInvoice.Print();
             }
         }
