@@ -45,7 +45,7 @@ namespace MonCiss
         public Main()
         {
             InitializeComponent();
-            printInvoice.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(PrintNewOrder_PrintPage);
+            printInvoice.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(PrintInvoice_PrintPage);
 
             populateDataTable();
             _ClosePanels();
@@ -172,9 +172,9 @@ namespace MonCiss
 
         private void dataGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            long GrandTotal = 0;
+            long subTotal = 0;
             double totalTax = 0;
-            long fGrandTotal = 0;
+            long grandTotal = 0;
 
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
@@ -187,19 +187,19 @@ namespace MonCiss
                     Guid customerId = (Guid)DdlCustomer.SelectedValue;
                     Product product = gallaNorEntities.Products.Where(x => x.Name == productName).First();
                     CustomerProductPrice customerProduct = gallaNorEntities.CustomerProductPrices.Where(x => x.Product.Name == productName && x.CustomerId == customerId).FirstOrDefault();
-                    long ProductPrice;
+                    long productPrice;
                     if (customerProduct == null)
                     {
-                        ProductPrice = product.DefaultPrice.Value;
+                        productPrice = product.DefaultPrice.Value;
                     }
                     else
                     {
-                        ProductPrice = customerProduct.Price;
+                        productPrice = customerProduct.Price;
                     }
                     if (row.Cells[6].Value != null)
                     {
-                        long.TryParse(row.Cells[6].Value.ToString(), out ProductPrice);
-                        row.Cells[6].Value = ProductPrice;
+                        long.TryParse(row.Cells[6].Value.ToString(), out productPrice);
+                        row.Cells[6].Value = productPrice;
                     }
 
                     if (row.Cells[1].Value.ToString().ToLower().Contains("galon"))
@@ -221,26 +221,26 @@ namespace MonCiss
                         row.Cells[4].Value = "ml";
                     }
 
-                    row.Cells[6].Value = ProductPrice;
+                    row.Cells[6].Value = productPrice;
 
                     if (row.Cells[5].Value != null)
                     {
-                        int Amount = 0;
+                        int amount = 0;
                         long rowTotal = 0;
-                        int.TryParse(row.Cells[5].Value.ToString(), out Amount);
-                        rowTotal = Amount * ProductPrice;
+                        int.TryParse(row.Cells[5].Value.ToString(), out amount);
+                        rowTotal = amount * productPrice;
                         row.Cells[7].Value = string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0:C2}", rowTotal);
 
-                        GrandTotal += rowTotal;
-                        totalTax = Math.Round(GrandTotal * tax);
-                        fGrandTotal = GrandTotal + (long)totalTax;
+                        subTotal += rowTotal;
+                        totalTax = Math.Round(subTotal * tax);
+                        grandTotal = subTotal + (long)totalTax;
                     }
                 }
             }
 
-            TxtSubtotal.Text = string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0:C2}", GrandTotal);
+            TxtSubtotal.Text = string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0:C2}", subTotal);
             TxtTax.Text = string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0:C2}", totalTax);
-            TxtTotal.Text = string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0:C2}", fGrandTotal);
+            TxtTotal.Text = string.Format(System.Globalization.CultureInfo.CurrentCulture, "{0:C2}", grandTotal);
 
 
         }
@@ -290,7 +290,7 @@ namespace MonCiss
 
         }
 
-        private void PrintNewOrder_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        private void PrintInvoice_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             Rectangle pageArea = e.PageBounds;
             e.Graphics.DrawImage(memoryImage, PnlNewOrder.Location.X, PnlNewOrder.Location.Y);
@@ -429,8 +429,8 @@ namespace MonCiss
                 }
                 else
                 {
-                    Guid CustomerId = (Guid)row.Cells[0].Value;
-                    Customer updateCustomer = gallaNorEntities.Customers.Where(x => x.Id == CustomerId).FirstOrDefault();
+                    Guid customerId = (Guid)row.Cells[0].Value;
+                    Customer updateCustomer = gallaNorEntities.Customers.Where(x => x.Id == customerId).FirstOrDefault();
                     updateCustomer.Name = customer.Name;
                     updateCustomer.Address = customer.Address;
                     updateCustomer.Phone = customer.Phone;
@@ -481,8 +481,8 @@ namespace MonCiss
         {
             DataGridViewCustomerPrice.Rows.Clear();
             int count = 0;
-            List<CustomerProductPrice> DataSource = gallaNorEntities.CustomerProductPrices.ToList().Where(x => x.CustomerId == _SelectedCustomerId).ToList();
-            foreach (CustomerProductPrice customerProductPrice in DataSource)
+            List<CustomerProductPrice> customerProductPrices = gallaNorEntities.CustomerProductPrices.ToList().Where(x => x.CustomerId == _SelectedCustomerId).ToList();
+            foreach (CustomerProductPrice customerProductPrice in customerProductPrices)
             {
                 DataGridViewCustomerPrice.Rows.Add();
                 DataGridViewRow row = DataGridViewCustomerPrice.Rows[count];
@@ -530,7 +530,7 @@ namespace MonCiss
 
         private void BtnImportCustomer_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog1 = new OpenFileDialog()
+            OpenFileDialog openFileDialog = new OpenFileDialog()
             {
                 InitialDirectory = ConfigurationManager.AppSettings["BrowseDirectory"],
                 Title = "Browse CSV Files",
@@ -544,10 +544,10 @@ namespace MonCiss
                 ShowReadOnly = true
             };
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                Console.WriteLine(openFileDialog1.FileName);
-                foreach (string line in File.ReadAllLines(openFileDialog1.FileName).Skip(1))
+                Console.WriteLine(openFileDialog.FileName);
+                foreach (string line in File.ReadAllLines(openFileDialog.FileName).Skip(1))
                 {
                     string[] fields = line.Split(',');
                     Customer customer = new Customer();
@@ -623,13 +623,12 @@ namespace MonCiss
                                     UseHeaderRow = true
                                 }
                             }).Tables[1];
-                            Guid InvoiceId = Guid.NewGuid();
+                            Guid invoiceId = Guid.NewGuid();
                             foreach (DataRow row in result.Rows)
                             {
-                                int index = row.ItemArray.Length;
+                                int columnCount = row.ItemArray.Length;
                                 string customerName = row[1].ToString();
-                                int i = 2;
-                                for (i = 2; i < index; i++)
+                                for (int i = 2; i < columnCount; i++)
                                 {
                                     string productQuantity = row[i].ToString();
                                     if (!string.IsNullOrEmpty(productQuantity))
@@ -640,7 +639,7 @@ namespace MonCiss
                                         order.Id = Guid.NewGuid();
                                         order.Date = (DateTime)row[0];
                                         order.CustomerId = gallaNorEntities.Customers.Where(x => x.Name.Contains(customerName)).FirstOrDefault().Id;
-                                        order.InvoiceId = InvoiceId;
+                                        order.InvoiceId = invoiceId;
                                         order.Quantity = quantity;
                                         switch (i)
                                         {
