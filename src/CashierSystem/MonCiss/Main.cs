@@ -163,7 +163,7 @@ namespace MonCiss
             GallaNorDataSet.ProductDataTable dt = new GallaNorDataSet.ProductDataTable();
             foreach (GallaNorDataSet.ProductRow prod in prods)
             {
-                DataRow dr = productDataTable.Where(x => x.Name == prod.Name).First<GallaNorDataSet.ProductRow>();
+                DataRow dr = productDataTable.Where(x => x.Name == prod.Name).First();
                 dt.Rows.Add(dr);
             }
             productDataTable.Clear();
@@ -281,18 +281,16 @@ namespace MonCiss
 
         private void BtnSubmit_Click(object sender, EventArgs e)
         {
-            Panel PnlPrint = PnlInvoice;
             dataGridView1.ClearSelection();
             DdlCustomer.DropDownStyle = ComboBoxStyle.Simple;
             invoicePrePrint();
-            Print(PnlPrint);
+            Print(PnlInvoice);
             invoicePostPrint();
 
         }
 
         private void PrintInvoice_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            Rectangle pageArea = e.PageBounds;
             e.Graphics.DrawImage(memoryImage, PnlNewOrder.Location.X, PnlNewOrder.Location.Y);
         }
         public void GetPrintArea(Panel pnl)
@@ -399,7 +397,6 @@ namespace MonCiss
         }
         private void _PopulateCustomerManagementData()
         {
-            var temp = DataGridViewCustomer.DataSource;
         }
 
         private void DataGridViewCustomer_CellContentClick(object sender, DataGridViewCellEventArgs e)
